@@ -18,7 +18,6 @@ namespace Peltafen.Compliance.ChoModule
         public override void Initialize()
         {
             Configuration.Localization.Sources.Extensions.Add(
-                ChoConsts.LocalizationSourceName,
                 new MultiTenancySideConditionalLocalizationSourceExtensionInfo(ChoConsts.LocalizationSourceName));
 
             // The null argument and the resource prefix both go to the source constructor. The

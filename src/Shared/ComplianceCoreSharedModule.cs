@@ -1,0 +1,11 @@
+using Abp.Modules;
+
+namespace Peltafen.Compliance
+{
+    /// <summary>
+    /// Shared module of the compliance application that the feature modules depend on.
+    /// </summary>
+    public class ComplianceCoreSharedModule : AbpModule
+    {
+    }
+}

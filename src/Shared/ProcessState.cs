@@ -1,0 +1,12 @@
+namespace Peltafen.Compliance.Agent
+{
+    /// <summary>
+    /// States a control run goes through.
+    /// </summary>
+    public enum ProcessState
+    {
+        Running,
+        Completed,
+        Failed
+    }
+}
