@@ -112,7 +112,7 @@ namespace Peltafen.Compliance.ChoModule.Tests
 
             using var context = NewContext();
             Assert.Equal(ProcessState.Failed, context.CheckOneBatchControlRecord.Single().State);
-            Assert.Equal("Sin datos", context.CheckOnePersonBatchControlRecord.Include(r => r.ControlRecord).Single().FailureReason);
+            Assert.Equal("Sin datos", context.CheckOnePersonBatchControlRecord.Single().FailureReason);
         }
 
         [Fact]
