@@ -6,8 +6,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Peltafen.Compliance.ChoModule.Entities
 {
     /// <summary>
-    /// Terrorism-list match for a check, shaped like the sanctions record except that CheckOneId
-    /// also carries Key.
+    /// Terrorism-list match for a check, shaped like the sanctions record; a check may have
+    /// several, each keyed by the inherited Id.
     /// </summary>
     [Table("CheckOneTerrorismo", Schema = "Cho")]
     public class CheckOneTerrorismo : Entity<long>
@@ -16,10 +16,8 @@ namespace Peltafen.Compliance.ChoModule.Entities
         public int TenantId { get; set; }
 
         /// <summary>
-        /// Key with Column(Order) on CheckOneId, alongside the inherited Id, affects how the
-        /// primary key is mapped, so changing it changes the table key.
+        /// The check this match belongs to; Column(Order) only places the column, the key is Id.
         /// </summary>
-        [Key]
         [Column(Order = 1)]
         [Required]
         public long CheckOneId { get; set; }

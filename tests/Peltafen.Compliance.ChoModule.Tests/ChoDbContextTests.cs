@@ -50,7 +50,7 @@ namespace Peltafen.Compliance.ChoModule.Tests
         [Fact]
         public void Check_report_comes_back_with_its_satellite_rows()
         {
-            Save(new CheckOne
+            var saved = new CheckOne
             {
                 TenantId = 1,
                 UserId = 2,
@@ -64,7 +64,10 @@ namespace Peltafen.Compliance.ChoModule.Tests
                     new CheckOneTelefonos { TenantId = 1, Telefono = "1155550001" }
                 },
                 DomiciliosNavigation = new List<CheckOneDomicilios> { new CheckOneDomicilios { TenantId = 1, Domicilio = "Av. Corrientes 1234" } }
-            });
+            };
+            Save(saved);
+            Save(new CheckOneTerrorismo { TenantId = 1, CheckOneId = saved.Id, Fuente = "OFAC" },
+                new CheckOneTerrorismo { TenantId = 1, CheckOneId = saved.Id, Fuente = "UE" });
 
             using var context = NewContext();
             var check = context.CheckOne
@@ -75,7 +78,7 @@ namespace Peltafen.Compliance.ChoModule.Tests
                 .Single();
             Assert.Equal("Ana Gomez", check.Nombre);
             Assert.Equal(0.95m, Assert.Single(check.PEPNavigation).Precision);
-            Assert.Equal("ONU", Assert.Single(check.TerrorismoNavigation).Fuente);
+            Assert.Equal(new[] { "OFAC", "ONU", "UE" }, check.TerrorismoNavigation.Select(t => t.Fuente).OrderBy(f => f));
             Assert.Equal(new[] { "1155550000", "1155550001" }, check.TelefonosNavigation.Select(t => t.Telefono).OrderBy(t => t));
             Assert.Equal("Av. Corrientes 1234", Assert.Single(check.DomiciliosNavigation).Domicilio);
         }
