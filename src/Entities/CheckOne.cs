@@ -237,7 +237,7 @@ namespace Peltafen.Compliance.ChoModule.Entities
         // ------------------------------------------------------------------------
         // Relación de navegación satélite -> padre
         // ------------------------------------------------------------------------
-        /// <summary>ID del control parent en [Cho].[CheckOneBatchControl].</summary>
+        /// <summary>ID del control parent en [Cho].[CheckOneBatchControlConfig].</summary>
         public long? ControlId { get; set; }
 
         // --- PEP ---
